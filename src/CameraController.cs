@@ -3,6 +3,8 @@ using UnityEngine;
 [Serializable]
 public partial class CameraController : MonoBehaviour
 {
+	public Transform player;
+	public float rotationAngles;
 	public CameraController ()
 	{
 		this.rotationAngles = -20f;

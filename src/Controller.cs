@@ -3,6 +3,7 @@ using UnityEngine;
 [Serializable]
 public partial class Controller : MonoBehaviour
 {
+	public GameObject Location;
 	public Controller ()
 	{
 
